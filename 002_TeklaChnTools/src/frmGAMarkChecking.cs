@@ -1,0 +1,316 @@
+using System;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using System.IO;
+using System.Collections;
+using System.Diagnostics;
+using Tekla.Structures;
+using Tekla.Structures.Model;
+using Tekla.Structures.Drawing;
+
+namespace TeklaChnTools
+{
+    public partial class frmGAMarkChecking : Form
+    {
+        private Model model = new Model();
+        private DrawingHandler mydrawinghandler = new DrawingHandler();
+        private string filePath = String.Empty;
+        private string modelPath = String.Empty;
+        public frmGAMarkChecking()
+        {
+            InitializeComponent();
+        }
+
+        private void cmd_cancel_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        /// <summary>
+        /// Reads an assembly report and returns one entry per assembly instance, sorted by mark.
+        /// </summary>
+        private ArrayList GetXSRFileData(string filePath)
+        {
+            ArrayList array_data = new ArrayList();
+            ArrayList tmp_data = new ArrayList();
+            tmp_data = read_data_from_txt_file(filePath);
+            // Drops the 6 header lines and 3 footer lines of the report layout. A file with fewer
+            // than 9 lines throws here.
+            tmp_data.RemoveRange(0, 6);
+            tmp_data.RemoveRange(tmp_data.Count - 3, 3);
+            string[] temp;
+            ArrayList result = new ArrayList();
+            foreach (string line in tmp_data)
+            {
+                // Collapses each run of two or more whitespace characters into one space and then
+                // splits on spaces, so field 0 is the mark and field 1 is the count. For example,
+                // "A1      3" becomes "A1 3", which gives ["A1","3"]. A single space inside a
+                // column also splits it, which shifts the fields.
+                String temp11 = GetFields(line).Replace(' ', '$');
+                temp = temp11.Split('$');
+                // Adds each mark once per unit of its count, so "A1 3" yields A1 three times. The
+                // count must parse as a 16-bit integer; text that does not parse, or a count above
+                // 32767, throws.
+                for (int j = 0; j < Convert.ToInt16(temp[1]); j++)
+                {
+                    array_data.Add(temp[0]);
+                }
+            }
+            // Sorting is required because the check below matches the two lists in a single
+            // forward pass.
+            array_data.Sort();
+            return array_data;
+        }
+        private ArrayList GetDrawingData()
+        {
+            ArrayList result = new ArrayList();
+            DrawingObjectEnumerator enms = mydrawinghandler.GetActiveDrawing().GetSheet().GetAllViews();
+            return result;
+        }
+
+        private void cmd_checking_Click(object sender, EventArgs e)
+        {
+            // Continues when either list has items. An empty drawing list reports every report
+            // mark as missing.
+            if (list_drawing.Items.Count == 0 && list_report.Items.Count == 0)
+            {
+                MessageBox.Show("无可比较对象！", "Tekla Structures", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
+            list_result.Items.Clear();
+            bool flag = false;
+            int step = 0;
+            // Both lists are walked in step, with their sorted order assumed. After each match,
+            // step moves past the matched drawing entry, so each drawing entry can cover only one
+            // report entry. For example, report A1,A1,B2 checked against drawing A1,B2 lists the
+            // second A1 as missing.
+            for (int i = 0; i < list_report.Items.Count; i++)
+            {
+                flag = false;
+                for (int j = step; j < list_drawing.Items.Count; j++)
+                {
+                    if (list_report.Items[i].Equals(list_drawing.Items[j]))
+                    {
+                        step = j + 1;
+                        flag = true;
+                        break;
+                    }
+                }
+                // A report entry with no match at or after step counts as missing. An unsorted
+                // drawing list gives false results here.
+                if (!flag)
+                    list_result.Items.Add(list_report.Items[i]);
+            }
+            initLabel();
+            MessageBox.Show("检查完成！!", "Tekla Structures", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+        }
+
+        private void cmd_select_path_Click(object sender, EventArgs e)
+        {
+            String filename;
+            OpenFileDialog myDiolog = new OpenFileDialog();
+            myDiolog.Filter = "All xsr Files | *.xsr";
+            if (myDiolog.ShowDialog() == DialogResult.Cancel)
+                return;
+            filename = myDiolog.FileName;
+            txt_string.Text = filename;
+        }
+
+        private void txt_view_Click(object sender, EventArgs e)
+        {
+            
+            try
+            {
+                Process temp = new Process();
+                if (txt_string.Text == String.Empty)
+                    temp.StartInfo.FileName = model.GetInfo().ModelPath + "\\Reports\\Assembly_list.xsr";
+                else
+                    temp.StartInfo.FileName = txt_string.Text;
+                temp.Start();
+            }
+            
+                catch
+            {
+                 MessageBox.Show("文件暂时不能打开！请检查此文件的位置是否正确！", "无法打开"
+                         , MessageBoxButtons.OK
+                         , MessageBoxIcon.Asterisk);
+                
+            }
+        }
+
+        /// <summary>
+        /// Only runs of two or more whitespace characters are reduced to a single space, so single
+        /// spaces are kept.
+        /// </summary>
+        private static string GetFields(string strWords)
+        {
+            Regex regex = new Regex(@"\s{2,}", RegexOptions.IgnoreCase);
+            return regex.Replace(strWords, " ").Trim();
+        }
+        /// <summary>
+        /// Returns every line of the file in order, without line terminators. An empty file yields
+        /// an empty list.
+        /// </summary>
+        private ArrayList read_data_from_txt_file(String filename)
+        {
+            StreamReader temp = new StreamReader(filename);
+            String s = "";
+            ArrayList array_data = new ArrayList();
+
+            while (s != null)
+            {
+                s = temp.ReadLine();
+                if (s != null)
+                    array_data.Add(s);
+            }
+            temp.Close();
+            return array_data;
+        }
+
+        private void cmd_get_data_Click(object sender, EventArgs e)
+        {
+            if (!mydrawinghandler.GetConnectionStatus())
+            {
+                MessageBox.Show("未能连接到TS软件，请先打开TS", "Tekla Structures", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
+            if (mydrawinghandler.GetActiveDrawing() == null)
+            {
+                MessageBox.Show("请打开一张布置图纸！", "Tekla Structures", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
+            String temp = null;
+            // modelPath is set only here. Until data has been extracted, Export sees an empty path
+            // and stops at its folder check.
+            modelPath = model.GetInfo().ModelPath;
+            // An empty path box falls back to the model's Reports\Assembly_list.xsr, the same
+            // default as the view button.
+            if (txt_string.Text == String.Empty)
+                temp = modelPath + "\\Reports\\Assembly_list.xsr";
+            else
+                temp = txt_string.Text;
+            if (!File.Exists(temp))
+            {
+                MessageBox.Show("Assembly_list.xsr报表文件不存在，请先生成报表文件", "Tekla Structures", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
+            // Both lists are cleared before loading, so repeated extraction does not add entries
+            // twice.
+            list_report.Items.Clear();
+            list_drawing.Items.Clear();
+
+            ArrayList src1 = new ArrayList();
+            ArrayList src2 = new ArrayList();
+            //process one
+            src1 = GetXSRFileData(temp);
+            String t;
+            foreach (object obj in src1)
+            {
+                t = (String)obj;
+                list_report.Items.Add(t);
+            }
+            //process two
+            src2 = GetDrawingData();
+            foreach (object obj in src2)
+            {
+                t = (String)obj;
+                list_drawing.Items.Add(t);
+            }
+
+
+
+            initLabel();
+        }
+
+        private void cmd_export_Click(object sender, EventArgs e)
+        {
+            if (!Directory.Exists(modelPath))
+            {
+                MessageBox.Show("文件路径不存在！", "Tekla Structures", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
+            
+            // filePath is set only on export. Opening the result before any export passes an empty
+            // path to Process.Start, and the catch reports that the file does not exist.
+            filePath = modelPath + "\\GADrawing_Checking.txt";
+            // Both branches write the same content. The first creates the file, and the second
+            // overwrites an existing one.
+            if(!File.Exists(filePath))
+            {
+                FileStream fs = new FileStream(filePath, FileMode.Create, FileAccess.Write);
+                StreamWriter m_streamWriter = new StreamWriter(fs);
+                for (int i = 0; i < list_result.Items.Count; i++)
+                {
+                    m_streamWriter.WriteLine(list_result.Items[i].ToString());
+                }
+                m_streamWriter.Close();
+                fs.Close();
+            }
+                else
+            {
+                FileStream stream = new FileStream(filePath, FileMode.Open, FileAccess.Write);
+                // Truncates the existing file so that a shorter result leaves no old lines behind.
+                stream.SetLength(0);
+                StreamWriter writer = new StreamWriter(stream);
+                for (int i = 0; i < list_result.Items.Count; i++)
+                {
+                    writer.WriteLine(list_result.Items[i].ToString());
+                }
+                writer.Close();
+                stream.Close();
+                }
+            
+            MessageBox.Show("导出到 "+filePath + " 完成！", "Tekla Structures", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+        }
+
+        private void cmd_open_txtfile_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Process.Start(filePath);
+                
+            }
+            catch
+            {
+                MessageBox.Show("文件不存在!", "Tekla Structures", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
+        }
+
+        private void frmGAMarkChecking_Load(object sender, EventArgs e)
+        {
+            initLabel();
+
+        }
+
+        /// <summary>
+        /// Refreshes the three count labels and must be called after any list changes.
+        /// </summary>
+        private void initLabel() 
+        {
+            lbl_report.Text = "数量：" + list_report.Items.Count;
+            lbl_drawing.Text = "数量：" + list_drawing.Items.Count;
+            lbl_result.Text = "数量：" +  list_result.Items.Count;            
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+            ArrayList result = new ArrayList();
+            DrawingObjectEnumerator enms = mydrawinghandler.GetActiveDrawing().GetSheet().GetAllViews();
+            while(enms.MoveNext())
+            {
+                Tekla.Structures.Drawing.View v = enms.Current as Tekla.Structures.Drawing.View;
+                if(v == null)
+                    continue;
+                DrawingObjectEnumerator inenms = v.GetAllObjects();
+                while(inenms.MoveNext())
+                {
+                    Tekla.Structures.Drawing.Part tmps = inenms.Current as Tekla.Structures.Drawing.Part;
+                    Tekla.Structures.Drawing.ReinforcementGroup tmps2 = inenms.Current as Tekla.Structures.Drawing.ReinforcementGroup;
+                    if(tmps2 != null)
+                        result.Add(tmps2);
+                }
+                MessageBox.Show(result.Count.ToString());
+            }
+        }
+    }
+}
