@@ -65,6 +65,38 @@ namespace TeklaChnTools
         {
             ArrayList result = new ArrayList();
             DrawingObjectEnumerator enms = mydrawinghandler.GetActiveDrawing().GetSheet().GetAllViews();
+            while (enms.MoveNext())
+            {
+                Tekla.Structures.Drawing.View v = enms.Current as Tekla.Structures.Drawing.View;
+                if (v == null)
+                    continue;
+                DrawingObjectEnumerator inenms = v.GetAllObjects();
+                while (inenms.MoveNext())
+                {
+                    Mark mark = inenms.Current as Mark;
+                    if (mark == null)
+                        continue;
+                    String assemblyPOS = mark.Attributes.Content.GetUnformattedString();
+                    // A mark with empty content is skipped.
+                    if (assemblyPOS == "{\n}\n")
+                        continue;
+                    // The ASSEMBLY_POS of the last related part wins; with no related part the
+                    // mark's own content is kept.
+                    DrawingObjectEnumerator related = mark.GetRelatedObjects();
+                    while (related.MoveNext())
+                    {
+                        Tekla.Structures.Drawing.Part part = related.Current as Tekla.Structures.Drawing.Part;
+                        if (part == null)
+                            continue;
+                        Beam beam = new Beam();
+                        beam.Identifier = part.ModelIdentifier;
+                        beam.GetReportProperty("ASSEMBLY_POS", ref assemblyPOS);
+                    }
+                    result.Add(assemblyPOS);
+                }
+            }
+            // Sorted like the report list, for the single forward pass of the check.
+            result.Sort();
             return result;
         }
 

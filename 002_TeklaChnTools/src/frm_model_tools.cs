@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using Tekla.Structures;
 using Tekla.Structures.Filtering;
@@ -54,10 +55,27 @@ namespace TeklaChnTools
         }
 
         /// <summary>
-        /// The bolt distance button is wired here, so clicking it has no effect.
+        /// Shows the X spacings of the selected bolt groups, a line for each.
         /// </summary>
         private void cmd_get_bolt_distX_Click(object sender, EventArgs e)
         {
+            TSRemote.Model model = new TSRemote.Model();
+            if (!model.GetConnectionStatus())
+            {
+                MessageBox.Show("未能连接TS软件，请先打开TS软件!", "Tekla Structures", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            List<BoltArray> boltArrays = new List<BoltArray>();
+            PartSelection.GetSelectedObjects<BoltArray>(boltArrays);
+            List<string> lines = new List<string>();
+            foreach (BoltArray boltArray in boltArrays)
+            {
+                List<string> distX = new List<string>();
+                for (int i = 0; i < boltArray.GetBoltDistXCount(); i++)
+                    distX.Add(boltArray.GetBoltDistX(i).ToString());
+                lines.Add(string.Join(" ", distX));
+            }
+            MessageBox.Show(string.Join(Environment.NewLine, lines), "Tekla Structures", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         private void cmd_create_model_by_excel_Click(object sender, EventArgs e)
