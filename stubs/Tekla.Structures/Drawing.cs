@@ -124,8 +124,8 @@ namespace Tekla.Structures.Drawing
 
         internal Mark(XElement element)
         {
-            Attributes = new MarkAttributes(Split((string)element.Attribute("content")));
-            relatedIds = Split((string)element.Attribute("parts")).Select(int.Parse).ToList();
+            Attributes = new MarkAttributes(ModelFile.Words((string)element.Attribute("content")));
+            relatedIds = ModelFile.Words((string)element.Attribute("parts")).Select(int.Parse).ToList();
         }
 
         public MarkAttributes Attributes { get; private set; }
@@ -134,11 +134,6 @@ namespace Tekla.Structures.Drawing
         public DrawingObjectEnumerator GetRelatedObjects()
         {
             return new DrawingObjectEnumerator(relatedIds.Select(id => new Part(id)));
-        }
-
-        private static string[] Split(string text)
-        {
-            return (text ?? string.Empty).Split(new[] { ' ' }, System.StringSplitOptions.RemoveEmptyEntries);
         }
     }
 

@@ -216,8 +216,7 @@ namespace Tekla.Structures.Model
 
         internal override void Read(XElement element)
         {
-            distX = ((string)element.Attribute("distX") ?? string.Empty)
-                .Split(new[] { ' ' }, System.StringSplitOptions.RemoveEmptyEntries)
+            distX = ModelFile.Words((string)element.Attribute("distX"))
                 .Select(v => double.Parse(v, CultureInfo.InvariantCulture)).ToList();
         }
 

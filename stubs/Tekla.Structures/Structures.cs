@@ -68,6 +68,12 @@ namespace Tekla.Structures
             return Root.Elements().FirstOrDefault(e => (int?)e.Attribute("id") == id);
         }
 
+        /// <summary>The space-separated values of an attribute, none where it is missing.</summary>
+        internal static string[] Words(string text)
+        {
+            return (text ?? string.Empty).Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+        }
+
         internal static int NextId()
         {
             return Root.Elements().Select(e => (int?)e.Attribute("id") ?? 0).DefaultIfEmpty(0).Max() + 1;
