@@ -26,17 +26,22 @@ namespace TeklaChnTools
             {
                 List<Beam> beams = new List<Beam>();
                 PartSelection.GetSelectedObjects<Beam>(beams);
+                int failed = 0;
 
                 foreach (Beam beam in beams)
                 {
                     Point startPoint = beam.StartPoint;
                     beam.StartPoint = beam.EndPoint;
                     beam.EndPoint = startPoint;
-                    beam.Modify();
+                    if (!beam.Modify())
+                        failed++;
                 }
                 model.CommitChanges();
 
-                MessageBox.Show("起始点转置完成!", "Tekla Structures", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                if (failed > 0)
+                    MessageBox.Show("有 " + failed + " 根梁的起始点未能转置!", "Tekla Structures", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                else
+                    MessageBox.Show("起始点转置完成!", "Tekla Structures", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else
             {

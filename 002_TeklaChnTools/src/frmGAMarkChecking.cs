@@ -42,15 +42,15 @@ namespace TeklaChnTools
             ArrayList result = new ArrayList();
             foreach (string line in tmp_data)
             {
-                // Collapses each run of two or more whitespace characters into one space and then
-                // splits on spaces, so field 0 is the mark and field 1 is the count. For example,
-                // "A1      3" becomes "A1 3", which gives ["A1","3"]. A single space inside a
-                // column also splits it, which shifts the fields.
-                String temp11 = GetFields(line).Replace(' ', '$');
+                // Turns each run of two or more whitespace characters into '$' and then splits on
+                // it, so field 0 is the mark and field 1 is the count. For example,
+                // "A1      3" becomes "A1$3", which gives ["A1","3"]. A single space inside a
+                // column stays in its field, so "B 2      1" gives ["B 2","1"].
+                String temp11 = GetFields(line);
                 temp = temp11.Split('$');
                 // Adds each mark once per unit of its count, so "A1 3" yields A1 three times. The
                 // count must parse as a 16-bit integer; text that does not parse, or a count above
-                // 32767, throws.
+                // 32767, throws, and the extract button reports the report as unreadable.
                 for (int j = 0; j < Convert.ToInt16(temp[1]); j++)
                 {
                     array_data.Add(temp[0]);
@@ -171,13 +171,13 @@ namespace TeklaChnTools
         }
 
         /// <summary>
-        /// Only runs of two or more whitespace characters are reduced to a single space, so single
-        /// spaces are kept.
+        /// Only runs of two or more whitespace characters become the field separator '$', so single
+        /// spaces are kept inside a field.
         /// </summary>
         private static string GetFields(string strWords)
         {
             Regex regex = new Regex(@"\s{2,}", RegexOptions.IgnoreCase);
-            return regex.Replace(strWords, " ").Trim();
+            return regex.Replace(strWords.Trim(), "$");
         }
         /// <summary>
         /// Returns every line of the file in order, without line terminators. An empty file yields
@@ -234,7 +234,16 @@ namespace TeklaChnTools
             ArrayList src1 = new ArrayList();
             ArrayList src2 = new ArrayList();
             //process one
-            src1 = GetXSRFileData(temp);
+            try
+            {
+                src1 = GetXSRFileData(temp);
+            }
+            catch
+            {
+                MessageBox.Show("Assembly_list.xsr报表文件无法读取，请检查报表格式！", "Tekla Structures", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                initLabel();
+                return;
+            }
             String t;
             foreach (object obj in src1)
             {
@@ -326,6 +335,11 @@ namespace TeklaChnTools
 
         private void button1_Click(object sender, EventArgs e)
         {
+            if (mydrawinghandler.GetActiveDrawing() == null)
+            {
+                MessageBox.Show("请打开一张布置图纸！", "Tekla Structures", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
             ArrayList result = new ArrayList();
             DrawingObjectEnumerator enms = mydrawinghandler.GetActiveDrawing().GetSheet().GetAllViews();
             while(enms.MoveNext())

@@ -69,6 +69,7 @@ namespace TeklaChnTools
                     moe = moSelector.GetSelectedObjects();
 
                     NumberingSeries ns = new NumberingSeries();
+                    int failed = 0;
 
                     while (moe.MoveNext())
                     {
@@ -114,9 +115,11 @@ namespace TeklaChnTools
                                         part.PartNumber.Prefix = ns.Prefix.Replace(txt_old_string.Text, txt_new_string.Text);
                                 }
                             }
-                            // The Modify result is not checked, so a part that fails to update is
-                            // silently left and the completion message still shows.
+                            // A part whose Modify is rejected keeps its prefix and is counted, so
+                            // the message below does not report it as updated.
                             bool result = part.Modify();
+                            if (!result)
+                                failed++;
                         }
                     }
 
@@ -124,7 +127,9 @@ namespace TeklaChnTools
                     // are not applied.
                     model.CommitChanges();
 
-                    if (rad_assembly.Checked)
+                    if (failed > 0)
+                        MessageBox.Show("有 " + failed + " 个零件的前缀未能更新!", "Tekla Structures", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    else if (rad_assembly.Checked)
                         MessageBox.Show("构件前缀更新完成!", "Tekla Structures", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     else
                         MessageBox.Show("零件前缀更新完成!", "Tekla Structures", MessageBoxButtons.OK, MessageBoxIcon.Information);

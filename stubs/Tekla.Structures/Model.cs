@@ -88,11 +88,11 @@ namespace Tekla.Structures.Model
             return modelObject;
         }
 
-        /// <summary>Changes the object of the same Identifier in memory; false where there is none.</summary>
+        /// <summary>Changes the object of the same Identifier in memory; false where there is none or it is locked.</summary>
         public bool Modify()
         {
             XElement element = ModelFile.Find(Identifier.ID);
-            if (element == null || element.Name.LocalName != ElementName) return false;
+            if (element == null || element.Name.LocalName != ElementName || (bool?)element.Attribute("locked") == true) return false;
             Write(element);
             return true;
         }

@@ -43,13 +43,13 @@ namespace TeklaChnTools
             // 分割数据
             foreach (string item in arrayList)
             {
-                // Runs of two or more spaces collapse to one and then become '$', so field 0 is
-                // the mark and field 1 the count; a mark containing a single space would shift the
-                // fields.
-                string item1 = GetFields(item).Replace(' ', '$');
+                // Runs of two or more spaces become '$', so field 0 is the mark and field 1 the
+                // count; a single space inside a mark stays in it.
+                string item1 = GetFields(item);
                 string[] split_arry = item1.Split('$');
                 // Each mark is added once per unit of its count, so "B-1 3" yields three "B-1"
-                // entries; a count above Int16 range or non-numeric throws.
+                // entries; a count above Int16 range or non-numeric throws, and the fetch reports
+                // the report as unreadable.
                 for (int s = 0; s < Convert.ToInt16(split_arry[1]); s++)
                 {
                     xsrArrayList.Add(split_arry[0]);
@@ -112,9 +112,9 @@ namespace TeklaChnTools
 
         private static string GetFields(string strWords)
         {
-            // Single spaces are left in place; only runs of two or more are collapsed.
+            // Single spaces are left in place; only runs of two or more become the separator '$'.
             Regex re = new Regex(@"\s{2,}", RegexOptions.IgnoreCase);
-            return re.Replace(strWords, " ").Trim();
+            return re.Replace(strWords.Trim(), "$");
         }
         private System.Collections.ArrayList read_data_from_txt_file(string filename)
         {
@@ -165,7 +165,16 @@ namespace TeklaChnTools
 
                         ArrayList arrayList1 = new ArrayList();
                         ArrayList arrayList2 = new ArrayList();
-                        arrayList1 = GetXSRFileData(xsrPath);
+                        try
+                        {
+                            arrayList1 = GetXSRFileData(xsrPath);
+                        }
+                        catch
+                        {
+                            MessageBox.Show("Assembly_list.xsr报表文件无法读取，请检查报表格式！", "Tekla Structures", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            initLabel();
+                            return;
+                        }
                         foreach (string item in arrayList1)
                         {
                             list_report.Items.Add(item);
