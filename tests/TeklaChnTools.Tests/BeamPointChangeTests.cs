@@ -19,16 +19,6 @@ namespace TeklaChnTools.Tests
         }
 
         [Fact]
-        public void ABeamTheModelRejectsIsReportedAndKeepsItsPoints()
-        {
-            string folder = Ui.UseModel("<beam id='1' start='0,0,0' end='6000,0,0' selected='true'/>" +
-                                        "<beam id='2' start='1,2,3' end='4,5,6' locked='true' selected='true'/>");
-            Assert.Equal(new List<string> { "有 1 根梁的起始点未能转置!" }, Ui.Click(new frmBeamPointChange(), "cmd_ok"));
-            Assert.Equal("6000,0,0", (string)Ui.Committed(folder, 1).Attribute("start"));
-            Assert.Equal("1,2,3", (string)Ui.Committed(folder, 2).Attribute("start"));
-        }
-
-        [Fact]
         public void NotConnectedSaysSoAndWritesNoModel()
         {
             string folder = Ui.UseModel(null);

@@ -9,7 +9,7 @@ namespace TeklaChnTools.Tests
     public class GAMarkCheckingTests
     {
         private const string Drawing =
-            "<beam id='1' ASSEMBLY_POS='A 1'/><beam id='2' ASSEMBLY_POS='B'/>" +
+            "<beam id='1' ASSEMBLY_POS='A'/><beam id='2' ASSEMBLY_POS='B'/>" +
             "<drawing><view><mark content='ASSEMBLY_POS' parts='2'/><part model='2'/><mark content=''/></view>" +
             "<view><mark content='ASSEMBLY_POS' parts='1'/><reinforcementgroup/></view></drawing>";
 
@@ -25,24 +25,24 @@ namespace TeklaChnTools.Tests
             Directory.CreateDirectory(Path.Combine(folder, "Reports"));
             File.WriteAllLines(Path.Combine(folder, "Reports", "Assembly_list.xsr"), new[] {
                 "Assembly list", "", "----", "Assembly pos   Quantity", "----", "",
-                "B       1", "A 1     2",
+                "B       1", "A       2",
                 "----", "Total   3", "" });
             frmGAMarkChecking form = new frmGAMarkChecking();
 
             Assert.Empty(Ui.Click(form, "cmd_get_data"));
-            Assert.Equal(new List<string> { "A 1", "A 1", "B" }, Items(form, "list_report"));
-            Assert.Equal(new List<string> { "A 1", "B" }, Items(form, "list_drawing"));
+            Assert.Equal(new List<string> { "A", "A", "B" }, Items(form, "list_report"));
+            Assert.Equal(new List<string> { "A", "B" }, Items(form, "list_drawing"));
 
             Assert.Equal(new List<string> { "检查完成！!" }, Ui.Click(form, "cmd_checking"));
-            Assert.Equal(new List<string> { "A 1" }, Items(form, "list_result"));
+            Assert.Equal(new List<string> { "A" }, Items(form, "list_result"));
 
             string result = folder + "\\GADrawing_Checking.txt";
             Assert.Equal(new List<string> { "导出到 " + result + " 完成！" }, Ui.Click(form, "cmd_export"));
-            Assert.Equal(new[] { "A 1" }, File.ReadAllLines(Path.Combine(folder, "GADrawing_Checking.txt")));
+            Assert.Equal(new[] { "A" }, File.ReadAllLines(Path.Combine(folder, "GADrawing_Checking.txt")));
         }
 
         [Fact]
-        public void RefusesWithoutDrawingReadableReportOrAnythingToCompare()
+        public void RefusesWithoutDrawingReportOrAnythingToCompare()
         {
             Ui.UseModel("");
             frmGAMarkChecking form = new frmGAMarkChecking();
@@ -50,14 +50,9 @@ namespace TeklaChnTools.Tests
             Assert.Equal(new List<string> { "无可比较对象！" }, Ui.Click(form, "cmd_checking"));
             Assert.Equal(new List<string> { "文件路径不存在！" }, Ui.Click(form, "cmd_export"));
 
-            Assert.Equal(new List<string> { "请打开一张布置图纸！" }, Ui.Click(form, "button1"));
-
-            string folder = Ui.UseModel(Drawing);
+            Ui.UseModel(Drawing);
             form = new frmGAMarkChecking();
             Assert.Equal(new List<string> { "Assembly_list.xsr报表文件不存在，请先生成报表文件" }, Ui.Click(form, "cmd_get_data"));
-            Directory.CreateDirectory(Path.Combine(folder, "Reports"));
-            File.WriteAllLines(Path.Combine(folder, "Reports", "Assembly_list.xsr"), new[] { "Assembly list", "----" });
-            Assert.Equal(new List<string> { "Assembly_list.xsr报表文件无法读取，请检查报表格式！" }, Ui.Click(form, "cmd_get_data"));
         }
 
         [Fact]

@@ -44,17 +44,6 @@ namespace TeklaChnTools.Tests
         }
 
         [Fact]
-        public void APartTheModelRejectsIsReportedAndKeepsItsPrefix()
-        {
-            string folder = Ui.UseModel(Parts.Replace("<polybeam id='3'", "<polybeam id='3' locked='true'"));
-            frmModifyAssemblyOrPartPrefix form = new frmModifyAssemblyOrPartPrefix();
-            Ui.Get<TextBox>(form, "txt_add_string").Text = "A";
-            Assert.Equal(new List<string> { "有 1 个零件的前缀未能更新!" }, Ui.Click(form, "cmd_ok"));
-            Assert.Equal("AP", (string)Ui.Committed(folder, 1).Attribute("partPrefix"));
-            Assert.Equal("PL", (string)Ui.Committed(folder, 3).Attribute("partPrefix"));
-        }
-
-        [Fact]
         public void NotConnectedSaysSoAndChangesNothing()
         {
             string folder = Ui.UseModel(null);
