@@ -18,23 +18,23 @@ namespace TeklaChnTools
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frm_model_tools));
-            this.cmd_model_tools = new System.Windows.Forms.Button();
+            this.cmd_beam_point_change = new System.Windows.Forms.Button();
             this.cmd_modify_assembly = new System.Windows.Forms.Button();
             this.cmd_cancel = new System.Windows.Forms.Button();
-            this.cmd_end_point_insert_detail = new System.Windows.Forms.Button();
+            this.cmd_ga_mark_checking = new System.Windows.Forms.Button();
             this.cmd_get_bolt_distX = new System.Windows.Forms.Button();
             this.cmd_create_model_by_excel = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
-            // cmd_model_tools
+            // cmd_beam_point_change
             // 
-            this.cmd_model_tools.Location = new System.Drawing.Point(43, 28);
-            this.cmd_model_tools.Name = "cmd_model_tools";
-            this.cmd_model_tools.Size = new System.Drawing.Size(129, 31);
-            this.cmd_model_tools.TabIndex = 2;
-            this.cmd_model_tools.Text = "起始点转置";
-            this.cmd_model_tools.UseVisualStyleBackColor = true;
-            this.cmd_model_tools.Click += new System.EventHandler(this.cmd_model_tools_Click);
+            this.cmd_beam_point_change.Location = new System.Drawing.Point(43, 28);
+            this.cmd_beam_point_change.Name = "cmd_beam_point_change";
+            this.cmd_beam_point_change.Size = new System.Drawing.Size(129, 31);
+            this.cmd_beam_point_change.TabIndex = 2;
+            this.cmd_beam_point_change.Text = "起始点转置";
+            this.cmd_beam_point_change.UseVisualStyleBackColor = true;
+            this.cmd_beam_point_change.Click += new System.EventHandler(this.cmd_beam_point_change_Click);
             // 
             // cmd_modify_assembly
             // 
@@ -56,15 +56,15 @@ namespace TeklaChnTools
             this.cmd_cancel.UseVisualStyleBackColor = true;
             this.cmd_cancel.Click += new System.EventHandler(this.cmd_cancel_Click);
             // 
-            // cmd_end_point_insert_detail
+            // cmd_ga_mark_checking
             // 
-            this.cmd_end_point_insert_detail.Location = new System.Drawing.Point(43, 102);
-            this.cmd_end_point_insert_detail.Name = "cmd_end_point_insert_detail";
-            this.cmd_end_point_insert_detail.Size = new System.Drawing.Size(129, 29);
-            this.cmd_end_point_insert_detail.TabIndex = 5;
-            this.cmd_end_point_insert_detail.Text = "构件前缀流水号";
-            this.cmd_end_point_insert_detail.UseVisualStyleBackColor = true;
-            this.cmd_end_point_insert_detail.Click += new System.EventHandler(this.cmd_end_point_insert_detail_Click);
+            this.cmd_ga_mark_checking.Location = new System.Drawing.Point(43, 102);
+            this.cmd_ga_mark_checking.Name = "cmd_ga_mark_checking";
+            this.cmd_ga_mark_checking.Size = new System.Drawing.Size(129, 29);
+            this.cmd_ga_mark_checking.TabIndex = 5;
+            this.cmd_ga_mark_checking.Text = "构件前缀流水号";
+            this.cmd_ga_mark_checking.UseVisualStyleBackColor = true;
+            this.cmd_ga_mark_checking.Click += new System.EventHandler(this.cmd_ga_mark_checking_Click);
             // 
             // cmd_get_bolt_distX
             // 
@@ -93,10 +93,10 @@ namespace TeklaChnTools
             this.ClientSize = new System.Drawing.Size(212, 278);
             this.Controls.Add(this.cmd_create_model_by_excel);
             this.Controls.Add(this.cmd_get_bolt_distX);
-            this.Controls.Add(this.cmd_end_point_insert_detail);
+            this.Controls.Add(this.cmd_ga_mark_checking);
             this.Controls.Add(this.cmd_cancel);
             this.Controls.Add(this.cmd_modify_assembly);
-            this.Controls.Add(this.cmd_model_tools);
+            this.Controls.Add(this.cmd_beam_point_change);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MaximizeBox = false;
@@ -109,10 +109,10 @@ namespace TeklaChnTools
 
         #endregion
 
-        private System.Windows.Forms.Button cmd_model_tools;
+        private System.Windows.Forms.Button cmd_beam_point_change;
         private System.Windows.Forms.Button cmd_modify_assembly;
         private System.Windows.Forms.Button cmd_cancel;
-        private System.Windows.Forms.Button cmd_end_point_insert_detail;
+        private System.Windows.Forms.Button cmd_ga_mark_checking;
         private System.Windows.Forms.Button cmd_get_bolt_distX;
         private System.Windows.Forms.Button cmd_create_model_by_excel;
     }

@@ -21,7 +21,7 @@ namespace TeklaChnTools
             InitializeComponent();
         }
 
-        private void cmd_model_tools_Click(object sender, EventArgs e)
+        private void cmd_beam_point_change_Click(object sender, EventArgs e)
         {
             frmBeamPointChange stp = new frmBeamPointChange();
             // ShowDialog is modal, so this launcher stays blocked until the point swapping dialog
@@ -40,7 +40,7 @@ namespace TeklaChnTools
             fma.ShowDialog();
         }
 
-        private void cmd_end_point_insert_detail_Click(object sender, EventArgs e)
+        private void cmd_ga_mark_checking_Click(object sender, EventArgs e)
         {
             frmGAMarkChecking gaMarkChecking = new frmGAMarkChecking();
             gaMarkChecking.ShowDialog();

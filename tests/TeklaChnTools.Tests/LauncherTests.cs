@@ -10,9 +10,9 @@ namespace TeklaChnTools.Tests
         {
             Ui.UseModel("");
             frm_model_tools launcher = new frm_model_tools();
-            Assert.Equal(new List<string> { "frmBeamPointChange" }, Ui.Click(launcher, "cmd_model_tools"));
+            Assert.Equal(new List<string> { "frmBeamPointChange" }, Ui.Click(launcher, "cmd_beam_point_change"));
             Assert.Equal(new List<string> { "frmModifyAssemblyOrPartPrefix" }, Ui.Click(launcher, "cmd_modify_assembly"));
-            Assert.Equal(new List<string> { "frmGAMarkChecking" }, Ui.Click(launcher, "cmd_end_point_insert_detail"));
+            Assert.Equal(new List<string> { "frmGAMarkChecking" }, Ui.Click(launcher, "cmd_ga_mark_checking"));
             Assert.Equal(new List<string> { "frmCreateModelByExcel" }, Ui.Click(launcher, "cmd_create_model_by_excel"));
         }
 
