@@ -32,28 +32,25 @@ namespace TeklaChnTools
         private ArrayList GetXSRFileData(string filePath)
         {
             ArrayList array_data = new ArrayList();
-            ArrayList tmp_data = new ArrayList();
-            tmp_data = read_data_from_txt_file(filePath);
+            ArrayList lines = read_data_from_txt_file(filePath);
             // Drops the 6 header lines and 3 footer lines of the report layout. A file with fewer
             // than 9 lines throws here.
-            tmp_data.RemoveRange(0, 6);
-            tmp_data.RemoveRange(tmp_data.Count - 3, 3);
-            string[] temp;
-            ArrayList result = new ArrayList();
-            foreach (string line in tmp_data)
+            lines.RemoveRange(0, 6);
+            lines.RemoveRange(lines.Count - 3, 3);
+            string[] fields;
+            foreach (string line in lines)
             {
                 // Turns each run of two or more whitespace characters into '$' and then splits on
                 // it, so field 0 is the mark and field 1 is the count. For example,
                 // "A1      3" becomes "A1$3", which gives ["A1","3"]. A single space inside a
                 // column stays in its field, so "B 2      1" gives ["B 2","1"].
-                String temp11 = GetFields(line);
-                temp = temp11.Split('$');
+                fields = GetFields(line).Split('$');
                 // Adds each mark once per unit of its count, so "A1 3" yields A1 three times. The
                 // count must parse as a 16-bit integer; text that does not parse, or a count above
                 // 32767, throws, and the extract button reports the report as unreadable.
-                for (int j = 0; j < Convert.ToInt16(temp[1]); j++)
+                for (int j = 0; j < Convert.ToInt16(fields[1]); j++)
                 {
-                    array_data.Add(temp[0]);
+                    array_data.Add(fields[0]);
                 }
             }
             // Sorting is required because the check below matches the two lists in a single
@@ -153,12 +150,12 @@ namespace TeklaChnTools
             
             try
             {
-                Process temp = new Process();
+                Process process = new Process();
                 if (txt_string.Text == String.Empty)
-                    temp.StartInfo.FileName = model.GetInfo().ModelPath + "\\Reports\\Assembly_list.xsr";
+                    process.StartInfo.FileName = model.GetInfo().ModelPath + "\\Reports\\Assembly_list.xsr";
                 else
-                    temp.StartInfo.FileName = txt_string.Text;
-                temp.Start();
+                    process.StartInfo.FileName = txt_string.Text;
+                process.Start();
             }
             
                 catch
@@ -185,17 +182,17 @@ namespace TeklaChnTools
         /// </summary>
         private ArrayList read_data_from_txt_file(String filename)
         {
-            StreamReader temp = new StreamReader(filename);
+            StreamReader reader = new StreamReader(filename);
             String s = "";
             ArrayList array_data = new ArrayList();
 
             while (s != null)
             {
-                s = temp.ReadLine();
+                s = reader.ReadLine();
                 if (s != null)
                     array_data.Add(s);
             }
-            temp.Close();
+            reader.Close();
             return array_data;
         }
 
@@ -211,17 +208,17 @@ namespace TeklaChnTools
                 MessageBox.Show("请打开一张布置图纸！", "Tekla Structures", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            String temp = null;
+            String reportPath = null;
             // modelPath is set only here. Until data has been extracted, Export sees an empty path
             // and stops at its folder check.
             modelPath = model.GetInfo().ModelPath;
             // An empty path box falls back to the model's Reports\Assembly_list.xsr, the same
             // default as the view button.
             if (txt_string.Text == String.Empty)
-                temp = modelPath + "\\Reports\\Assembly_list.xsr";
+                reportPath = modelPath + "\\Reports\\Assembly_list.xsr";
             else
-                temp = txt_string.Text;
-            if (!File.Exists(temp))
+                reportPath = txt_string.Text;
+            if (!File.Exists(reportPath))
             {
                 MessageBox.Show("Assembly_list.xsr报表文件不存在，请先生成报表文件", "Tekla Structures", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
@@ -231,12 +228,11 @@ namespace TeklaChnTools
             list_report.Items.Clear();
             list_drawing.Items.Clear();
 
-            ArrayList src1 = new ArrayList();
-            ArrayList src2 = new ArrayList();
-            //process one
+            ArrayList reportMarks;
+            ArrayList drawingMarks;
             try
             {
-                src1 = GetXSRFileData(temp);
+                reportMarks = GetXSRFileData(reportPath);
             }
             catch
             {
@@ -244,18 +240,14 @@ namespace TeklaChnTools
                 initLabel();
                 return;
             }
-            String t;
-            foreach (object obj in src1)
+            foreach (object obj in reportMarks)
             {
-                t = (String)obj;
-                list_report.Items.Add(t);
+                list_report.Items.Add(obj);
             }
-            //process two
-            src2 = GetDrawingData();
-            foreach (object obj in src2)
+            drawingMarks = GetDrawingData();
+            foreach (object obj in drawingMarks)
             {
-                t = (String)obj;
-                list_drawing.Items.Add(t);
+                list_drawing.Items.Add(obj);
             }
 
 
@@ -279,12 +271,12 @@ namespace TeklaChnTools
             if(!File.Exists(filePath))
             {
                 FileStream fs = new FileStream(filePath, FileMode.Create, FileAccess.Write);
-                StreamWriter m_streamWriter = new StreamWriter(fs);
+                StreamWriter writer = new StreamWriter(fs);
                 for (int i = 0; i < list_result.Items.Count; i++)
                 {
-                    m_streamWriter.WriteLine(list_result.Items[i].ToString());
+                    writer.WriteLine(list_result.Items[i].ToString());
                 }
-                m_streamWriter.Close();
+                writer.Close();
                 fs.Close();
             }
                 else
@@ -350,10 +342,9 @@ namespace TeklaChnTools
                 DrawingObjectEnumerator inenms = v.GetAllObjects();
                 while(inenms.MoveNext())
                 {
-                    Tekla.Structures.Drawing.Part tmps = inenms.Current as Tekla.Structures.Drawing.Part;
-                    Tekla.Structures.Drawing.ReinforcementGroup tmps2 = inenms.Current as Tekla.Structures.Drawing.ReinforcementGroup;
-                    if(tmps2 != null)
-                        result.Add(tmps2);
+                    Tekla.Structures.Drawing.ReinforcementGroup group = inenms.Current as Tekla.Structures.Drawing.ReinforcementGroup;
+                    if(group != null)
+                        result.Add(group);
                 }
                 MessageBox.Show(result.Count.ToString());
             }
