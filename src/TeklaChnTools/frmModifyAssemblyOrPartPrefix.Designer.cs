@@ -18,7 +18,7 @@ namespace TeklaChnTools
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmModifyAssemblyOrPartPrefix));
-            this.modify_assembly = new System.Windows.Forms.GroupBox();
+            this.grp_add = new System.Windows.Forms.GroupBox();
             this.chk_add = new System.Windows.Forms.CheckBox();
             this.txt_add_string = new System.Windows.Forms.TextBox();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
@@ -32,25 +32,25 @@ namespace TeklaChnTools
             this.groupBox3 = new System.Windows.Forms.GroupBox();
             this.rad_part = new System.Windows.Forms.RadioButton();
             this.rad_assembly = new System.Windows.Forms.RadioButton();
-            this.modify_assembly.SuspendLayout();
+            this.grp_add.SuspendLayout();
             this.groupBox2.SuspendLayout();
             this.groupBox1.SuspendLayout();
             this.groupBox3.SuspendLayout();
             this.SuspendLayout();
             // 
-            // modify_assembly
+            // grp_add
             // 
-            this.modify_assembly.Controls.Add(this.chk_add);
-            this.modify_assembly.Controls.Add(this.txt_add_string);
-            this.modify_assembly.Font = new System.Drawing.Font("Microsoft YaHei UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.modify_assembly.Location = new System.Drawing.Point(12, 13);
-            this.modify_assembly.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.modify_assembly.Name = "modify_assembly";
-            this.modify_assembly.Padding = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.modify_assembly.Size = new System.Drawing.Size(411, 70);
-            this.modify_assembly.TabIndex = 3;
-            this.modify_assembly.TabStop = false;
-            this.modify_assembly.Text = "增加";
+            this.grp_add.Controls.Add(this.chk_add);
+            this.grp_add.Controls.Add(this.txt_add_string);
+            this.grp_add.Font = new System.Drawing.Font("Microsoft YaHei UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.grp_add.Location = new System.Drawing.Point(12, 13);
+            this.grp_add.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.grp_add.Name = "grp_add";
+            this.grp_add.Padding = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.grp_add.Size = new System.Drawing.Size(411, 70);
+            this.grp_add.TabIndex = 3;
+            this.grp_add.TabStop = false;
+            this.grp_add.Text = "增加";
             // 
             // chk_add
             // 
@@ -207,7 +207,7 @@ namespace TeklaChnTools
             this.Controls.Add(this.groupBox3);
             this.Controls.Add(this.groupBox1);
             this.Controls.Add(this.groupBox2);
-            this.Controls.Add(this.modify_assembly);
+            this.Controls.Add(this.grp_add);
             this.Font = new System.Drawing.Font("Microsoft YaHei UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
@@ -217,9 +217,9 @@ namespace TeklaChnTools
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "更新零/构件前缀";
             this.TopMost = true;
-            this.Load += new System.EventHandler(this.frm_modify_assembly_Load);
-            this.modify_assembly.ResumeLayout(false);
-            this.modify_assembly.PerformLayout();
+            this.Load += new System.EventHandler(this.frmModifyAssemblyOrPartPrefix_Load);
+            this.grp_add.ResumeLayout(false);
+            this.grp_add.PerformLayout();
             this.groupBox2.ResumeLayout(false);
             this.groupBox2.PerformLayout();
             this.groupBox1.ResumeLayout(false);
@@ -231,7 +231,7 @@ namespace TeklaChnTools
 
         #endregion
 
-        private System.Windows.Forms.GroupBox modify_assembly;
+        private System.Windows.Forms.GroupBox grp_add;
         private System.Windows.Forms.TextBox txt_add_string;
         private System.Windows.Forms.GroupBox groupBox2;
         private System.Windows.Forms.Label label1;

@@ -24,7 +24,7 @@ namespace TeklaChnTools
             this.Close();
         }
 
-        private void frm_modify_assembly_Load(object sender, EventArgs e)
+        private void frmModifyAssemblyOrPartPrefix_Load(object sender, EventArgs e)
         {
         }
 
@@ -117,8 +117,7 @@ namespace TeklaChnTools
                             }
                             // A part whose Modify is rejected keeps its prefix and is counted, so
                             // the message below does not report it as updated.
-                            bool result = part.Modify();
-                            if (!result)
+                            if (!part.Modify())
                                 failed++;
                         }
                     }
