@@ -31,8 +31,7 @@ namespace TeklaChnTools
         {
             ArrayList xsrArrayList = new ArrayList();
             #region 读取xsr文件
-            ArrayList arrayList = new ArrayList();
-            arrayList = read_data_from_txt_file(filePath);
+            ArrayList arrayList = read_data_from_txt_file(filePath);
 
             // 去除头尾无效数据
             arrayList.RemoveRange(0, 6);
@@ -78,8 +77,7 @@ namespace TeklaChnTools
                     Mark mark = viewobjects.Current as Mark;
                     if (mark != null) //如果当前图元对象为标记，获得他的关系对象
                     {
-                        string assemblyPOS = string.Empty;
-                        assemblyPOS = mark.Attributes.Content.GetUnformattedString();
+                        string assemblyPOS = mark.Attributes.Content.GetUnformattedString();
                         // A mark whose content is only an empty brace pair is skipped.
                         if (assemblyPOS != "{\n}\n")
                         {
@@ -163,11 +161,11 @@ namespace TeklaChnTools
                         list_report.Items.Clear();
                         list_drawing.Items.Clear();
 
-                        ArrayList arrayList1 = new ArrayList();
-                        ArrayList arrayList2 = new ArrayList();
+                        ArrayList reportMarks;
+                        ArrayList drawingMarks;
                         try
                         {
-                            arrayList1 = GetXSRFileData(xsrPath);
+                            reportMarks = GetXSRFileData(xsrPath);
                         }
                         catch
                         {
@@ -175,12 +173,12 @@ namespace TeklaChnTools
                             initLabel();
                             return;
                         }
-                        foreach (string item in arrayList1)
+                        foreach (string item in reportMarks)
                         {
                             list_report.Items.Add(item);
                         }
-                        arrayList2 = GetDrawingData();
-                        foreach (string item in arrayList2)
+                        drawingMarks = GetDrawingData();
+                        foreach (string item in drawingMarks)
                         {
                             list_drawing.Items.Add(item);
                         }
