@@ -229,7 +229,6 @@ namespace TeklaChnTools
             list_drawing.Items.Clear();
 
             ArrayList reportMarks;
-            ArrayList drawingMarks;
             try
             {
                 reportMarks = GetXSRFileData(reportPath);
@@ -244,7 +243,7 @@ namespace TeklaChnTools
             {
                 list_report.Items.Add(obj);
             }
-            drawingMarks = GetDrawingData();
+            ArrayList drawingMarks = GetDrawingData();
             foreach (object obj in drawingMarks)
             {
                 list_drawing.Items.Add(obj);

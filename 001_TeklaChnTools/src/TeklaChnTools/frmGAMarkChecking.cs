@@ -162,7 +162,6 @@ namespace TeklaChnTools
                         list_drawing.Items.Clear();
 
                         ArrayList reportMarks;
-                        ArrayList drawingMarks;
                         try
                         {
                             reportMarks = GetXSRFileData(xsrPath);
@@ -177,7 +176,7 @@ namespace TeklaChnTools
                         {
                             list_report.Items.Add(item);
                         }
-                        drawingMarks = GetDrawingData();
+                        ArrayList drawingMarks = GetDrawingData();
                         foreach (string item in drawingMarks)
                         {
                             list_drawing.Items.Add(item);
